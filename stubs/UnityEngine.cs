@@ -1,5 +1,5 @@
 // Stand-in for Unity's engine API, which no registry serves. It holds only what src/ uses:
-// UnityEngine.Object and its three operators, PreserveAttribute, the types that AotStubs.4.cs
+// UnityEngine.Object and its three operators, PreserveAttribute, the types that AotStubs.UI.cs
 // names through its using aliases and typed locals, and the namespaces that the pieces import.
 namespace UnityEngine
 {
