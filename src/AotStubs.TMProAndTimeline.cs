@@ -27,14 +27,14 @@ namespace Unity.VisualScripting.Generated.Aot
 			// compile time. An ahead-of-time runtime cannot create this instantiation later when a
 			// graph asks for it. The invoker is built from a null MethodInfo because only its type
 			// and method bodies need to be generated here.
-			var staticfunctionobj7419 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
 			// This call passes the full argument list, so the two-argument Invoke overload of this
 			// closed type gets code generated.
-			staticfunctionobj7419.Invoke((global::System.Object)null, (UnityEngine.Object) obj , (UnityEngine.Object) obj2 );
+			invoker.Invoke(null, obj, obj2);
 			// This call uses the receiver-only Invoke overload, so that entry point is compiled
 			// for the same closed type as well. Both overloads are referenced so either path a
 			// graph takes has native code.
-			staticfunctionobj7419.Invoke((global::System.Object)null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -51,12 +51,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool flag = (bool) obj;
 			// The single-operand operator needs its own closed invoker with one parameter. The
 			// two-parameter instantiation used by the comparison stubs does not cover it.
-			var staticfunctionobj419691 = new StaticFunctionInvoker<UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
 			// This is the one-argument Invoke overload for the truth-test invoker.
-			staticfunctionobj419691.Invoke((global::System.Object)null, (UnityEngine.Object) obj );
+			invoker.Invoke(null, obj);
 			// This is the receiver-only overload of the same closed type. It is referenced so that
 			// path is compiled too.
-			staticfunctionobj419691.Invoke((global::System.Object)null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -72,9 +72,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The == here calls the UnityEngine.Object overload, not reference equality. That
 			// overload compares engine objects, so a destroyed object can compare equal to null.
 			bool flag = (UnityEngine.Object) obj == (UnityEngine.Object) obj2;
-			var staticfunctionobj431194 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj431194.Invoke((global::System.Object)null, (UnityEngine.Object) obj , (UnityEngine.Object) obj2 );
-			staticfunctionobj431194.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj, obj2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -88,9 +88,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			UnityEngine.Object obj2 = (UnityEngine.Object) null;
 			bool flag = (UnityEngine.Object) obj != (UnityEngine.Object) obj2;
-			var staticfunctionobj444268 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj444268.Invoke((global::System.Object)null, (UnityEngine.Object) obj , (UnityEngine.Object) obj2 );
-			staticfunctionobj444268.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj, obj2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -102,9 +102,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			bool flag = (bool) obj;
-			var staticfunctionobj699496 = new StaticFunctionInvoker<UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj699496.Invoke((global::System.Object)null, (UnityEngine.Object) obj );
-			staticfunctionobj699496.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -117,14 +117,13 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			UnityEngine.Object obj2 = (UnityEngine.Object) null;
 			bool flag = (UnityEngine.Object) obj == (UnityEngine.Object) obj2;
-			var staticfunctionobj704041 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj704041.Invoke((global::System.Object)null, (UnityEngine.Object) obj , (UnityEngine.Object) obj2 );
-			staticfunctionobj704041.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj, obj2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
-		/// This stub keeps inequality for TMP_ScrollbarEventHandler. Each invoker local has a
-		/// distinct name, which lets all the stubs coexist in one partial class without collisions.
+		/// This stub keeps inequality for TMP_ScrollbarEventHandler.
 		/// </summary>
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void TMPro_TMP_ScrollbarEventHandler_op_Inequality ()
@@ -132,9 +131,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			UnityEngine.Object obj2 = (UnityEngine.Object) null;
 			bool flag = (UnityEngine.Object) obj != (UnityEngine.Object) obj2;
-			var staticfunctionobj516099 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj516099.Invoke((global::System.Object)null, (UnityEngine.Object) obj , (UnityEngine.Object) obj2 );
-			staticfunctionobj516099.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj, obj2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -145,9 +144,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			bool flag = (bool) obj;
-			var staticfunctionobj223064 = new StaticFunctionInvoker<UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj223064.Invoke((global::System.Object)null, (UnityEngine.Object) obj );
-			staticfunctionobj223064.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -159,9 +158,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			UnityEngine.Object obj2 = (UnityEngine.Object) null;
 			bool flag = (UnityEngine.Object) obj == (UnityEngine.Object) obj2;
-			var staticfunctionobj225663 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj225663.Invoke((global::System.Object)null, (UnityEngine.Object) obj , (UnityEngine.Object) obj2 );
-			staticfunctionobj225663.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj, obj2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -173,9 +172,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			UnityEngine.Object obj2 = (UnityEngine.Object) null;
 			bool flag = (UnityEngine.Object) obj != (UnityEngine.Object) obj2;
-			var staticfunctionobj493053 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj493053.Invoke((global::System.Object)null, (UnityEngine.Object) obj , (UnityEngine.Object) obj2 );
-			staticfunctionobj493053.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj, obj2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -187,9 +186,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			bool flag = (bool) obj;
-			var staticfunctionobj425303 = new StaticFunctionInvoker<UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj425303.Invoke((global::System.Object)null, (UnityEngine.Object) obj );
-			staticfunctionobj425303.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -201,9 +200,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			UnityEngine.Object obj2 = (UnityEngine.Object) null;
 			bool flag = (UnityEngine.Object) obj == (UnityEngine.Object) obj2;
-			var staticfunctionobj337387 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj337387.Invoke((global::System.Object)null, (UnityEngine.Object) obj , (UnityEngine.Object) obj2 );
-			staticfunctionobj337387.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj, obj2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -215,9 +214,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			UnityEngine.Object obj2 = (UnityEngine.Object) null;
 			bool flag = (UnityEngine.Object) obj != (UnityEngine.Object) obj2;
-			var staticfunctionobj933061 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj933061.Invoke((global::System.Object)null, (UnityEngine.Object) obj , (UnityEngine.Object) obj2 );
-			staticfunctionobj933061.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj, obj2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -228,9 +227,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			bool flag = (bool) obj;
-			var staticfunctionobj237465 = new StaticFunctionInvoker<UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj237465.Invoke((global::System.Object)null, (UnityEngine.Object) obj );
-			staticfunctionobj237465.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -242,9 +241,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			UnityEngine.Object obj2 = (UnityEngine.Object) null;
 			bool flag = (UnityEngine.Object) obj == (UnityEngine.Object) obj2;
-			var staticfunctionobj663902 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj663902.Invoke((global::System.Object)null, (UnityEngine.Object) obj , (UnityEngine.Object) obj2 );
-			staticfunctionobj663902.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj, obj2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -256,9 +255,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			UnityEngine.Object obj2 = (UnityEngine.Object) null;
 			bool flag = (UnityEngine.Object) obj != (UnityEngine.Object) obj2;
-			var staticfunctionobj488544 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj488544.Invoke((global::System.Object)null, (UnityEngine.Object) obj , (UnityEngine.Object) obj2 );
-			staticfunctionobj488544.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj, obj2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -269,9 +268,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			bool flag = (bool) obj;
-			var staticfunctionobj521530 = new StaticFunctionInvoker<UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj521530.Invoke((global::System.Object)null, (UnityEngine.Object) obj );
-			staticfunctionobj521530.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -283,9 +282,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			UnityEngine.Object obj2 = (UnityEngine.Object) null;
 			bool flag = (UnityEngine.Object) obj == (UnityEngine.Object) obj2;
-			var staticfunctionobj534743 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj534743.Invoke((global::System.Object)null, (UnityEngine.Object) obj , (UnityEngine.Object) obj2 );
-			staticfunctionobj534743.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj, obj2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -297,9 +296,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			UnityEngine.Object obj2 = (UnityEngine.Object) null;
 			bool flag = (UnityEngine.Object) obj != (UnityEngine.Object) obj2;
-			var staticfunctionobj289801 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj289801.Invoke((global::System.Object)null, (UnityEngine.Object) obj , (UnityEngine.Object) obj2 );
-			staticfunctionobj289801.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj, obj2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -310,9 +309,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			bool flag = (bool) obj;
-			var staticfunctionobj271388 = new StaticFunctionInvoker<UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj271388.Invoke((global::System.Object)null, (UnityEngine.Object) obj );
-			staticfunctionobj271388.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -324,9 +323,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			UnityEngine.Object obj2 = (UnityEngine.Object) null;
 			bool flag = (UnityEngine.Object) obj == (UnityEngine.Object) obj2;
-			var staticfunctionobj455112 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj455112.Invoke((global::System.Object)null, (UnityEngine.Object) obj , (UnityEngine.Object) obj2 );
-			staticfunctionobj455112.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj, obj2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -338,9 +337,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			UnityEngine.Object obj2 = (UnityEngine.Object) null;
 			bool flag = (UnityEngine.Object) obj != (UnityEngine.Object) obj2;
-			var staticfunctionobj772908 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj772908.Invoke((global::System.Object)null, (UnityEngine.Object) obj , (UnityEngine.Object) obj2 );
-			staticfunctionobj772908.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj, obj2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -351,9 +350,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			bool flag = (bool) obj;
-			var staticfunctionobj254871 = new StaticFunctionInvoker<UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj254871.Invoke((global::System.Object)null, (UnityEngine.Object) obj );
-			staticfunctionobj254871.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -365,9 +364,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			UnityEngine.Object obj2 = (UnityEngine.Object) null;
 			bool flag = (UnityEngine.Object) obj == (UnityEngine.Object) obj2;
-			var staticfunctionobj942760 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj942760.Invoke((global::System.Object)null, (UnityEngine.Object) obj , (UnityEngine.Object) obj2 );
-			staticfunctionobj942760.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj, obj2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -379,9 +378,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			UnityEngine.Object obj2 = (UnityEngine.Object) null;
 			bool flag = (UnityEngine.Object) obj != (UnityEngine.Object) obj2;
-			var staticfunctionobj994467 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj994467.Invoke((global::System.Object)null, (UnityEngine.Object) obj , (UnityEngine.Object) obj2 );
-			staticfunctionobj994467.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj, obj2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -393,9 +392,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			bool flag = (bool) obj;
-			var staticfunctionobj664614 = new StaticFunctionInvoker<UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj664614.Invoke((global::System.Object)null, (UnityEngine.Object) obj );
-			staticfunctionobj664614.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -407,9 +406,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			UnityEngine.Object obj2 = (UnityEngine.Object) null;
 			bool flag = (UnityEngine.Object) obj == (UnityEngine.Object) obj2;
-			var staticfunctionobj97480 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj97480.Invoke((global::System.Object)null, (UnityEngine.Object) obj , (UnityEngine.Object) obj2 );
-			staticfunctionobj97480.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj, obj2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -421,9 +420,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			UnityEngine.Object obj2 = (UnityEngine.Object) null;
 			bool flag = (UnityEngine.Object) obj != (UnityEngine.Object) obj2;
-			var staticfunctionobj403035 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj403035.Invoke((global::System.Object)null, (UnityEngine.Object) obj , (UnityEngine.Object) obj2 );
-			staticfunctionobj403035.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj, obj2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -434,9 +433,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			bool flag = (bool) obj;
-			var staticfunctionobj70715 = new StaticFunctionInvoker<UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj70715.Invoke((global::System.Object)null, (UnityEngine.Object) obj );
-			staticfunctionobj70715.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -448,9 +447,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			UnityEngine.Object obj2 = (UnityEngine.Object) null;
 			bool flag = (UnityEngine.Object) obj == (UnityEngine.Object) obj2;
-			var staticfunctionobj928574 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj928574.Invoke((global::System.Object)null, (UnityEngine.Object) obj , (UnityEngine.Object) obj2 );
-			staticfunctionobj928574.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj, obj2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -462,9 +461,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			UnityEngine.Object obj2 = (UnityEngine.Object) null;
 			bool flag = (UnityEngine.Object) obj != (UnityEngine.Object) obj2;
-			var staticfunctionobj410298 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj410298.Invoke((global::System.Object)null, (UnityEngine.Object) obj , (UnityEngine.Object) obj2 );
-			staticfunctionobj410298.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj, obj2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -476,9 +475,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			bool flag = (bool) obj;
-			var staticfunctionobj66700 = new StaticFunctionInvoker<UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj66700.Invoke((global::System.Object)null, (UnityEngine.Object) obj );
-			staticfunctionobj66700.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -490,9 +489,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			UnityEngine.Object obj2 = (UnityEngine.Object) null;
 			bool flag = (UnityEngine.Object) obj == (UnityEngine.Object) obj2;
-			var staticfunctionobj462400 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj462400.Invoke((global::System.Object)null, (UnityEngine.Object) obj , (UnityEngine.Object) obj2 );
-			staticfunctionobj462400.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj, obj2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -504,9 +503,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			UnityEngine.Object obj2 = (UnityEngine.Object) null;
 			bool flag = (UnityEngine.Object) obj != (UnityEngine.Object) obj2;
-			var staticfunctionobj901194 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj901194.Invoke((global::System.Object)null, (UnityEngine.Object) obj , (UnityEngine.Object) obj2 );
-			staticfunctionobj901194.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj, obj2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -517,9 +516,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			bool flag = (bool) obj;
-			var staticfunctionobj434757 = new StaticFunctionInvoker<UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj434757.Invoke((global::System.Object)null, (UnityEngine.Object) obj );
-			staticfunctionobj434757.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -531,9 +530,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			UnityEngine.Object obj2 = (UnityEngine.Object) null;
 			bool flag = (UnityEngine.Object) obj == (UnityEngine.Object) obj2;
-			var staticfunctionobj921392 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj921392.Invoke((global::System.Object)null, (UnityEngine.Object) obj , (UnityEngine.Object) obj2 );
-			staticfunctionobj921392.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj, obj2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -545,9 +544,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			UnityEngine.Object obj2 = (UnityEngine.Object) null;
 			bool flag = (UnityEngine.Object) obj != (UnityEngine.Object) obj2;
-			var staticfunctionobj970321 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj970321.Invoke((global::System.Object)null, (UnityEngine.Object) obj , (UnityEngine.Object) obj2 );
-			staticfunctionobj970321.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj, obj2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -559,9 +558,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			bool flag = (bool) obj;
-			var staticfunctionobj363179 = new StaticFunctionInvoker<UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj363179.Invoke((global::System.Object)null, (UnityEngine.Object) obj );
-			staticfunctionobj363179.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -573,9 +572,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			UnityEngine.Object obj2 = (UnityEngine.Object) null;
 			bool flag = (UnityEngine.Object) obj == (UnityEngine.Object) obj2;
-			var staticfunctionobj967280 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj967280.Invoke((global::System.Object)null, (UnityEngine.Object) obj , (UnityEngine.Object) obj2 );
-			staticfunctionobj967280.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj, obj2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -587,9 +586,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			UnityEngine.Object obj2 = (UnityEngine.Object) null;
 			bool flag = (UnityEngine.Object) obj != (UnityEngine.Object) obj2;
-			var staticfunctionobj34837 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj34837.Invoke((global::System.Object)null, (UnityEngine.Object) obj , (UnityEngine.Object) obj2 );
-			staticfunctionobj34837.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj, obj2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -600,9 +599,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			bool flag = (bool) obj;
-			var staticfunctionobj185862 = new StaticFunctionInvoker<UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj185862.Invoke((global::System.Object)null, (UnityEngine.Object) obj );
-			staticfunctionobj185862.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -614,9 +613,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			UnityEngine.Object obj2 = (UnityEngine.Object) null;
 			bool flag = (UnityEngine.Object) obj == (UnityEngine.Object) obj2;
-			var staticfunctionobj950103 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj950103.Invoke((global::System.Object)null, (UnityEngine.Object) obj , (UnityEngine.Object) obj2 );
-			staticfunctionobj950103.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj, obj2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -628,9 +627,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			UnityEngine.Object obj2 = (UnityEngine.Object) null;
 			bool flag = (UnityEngine.Object) obj != (UnityEngine.Object) obj2;
-			var staticfunctionobj213432 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj213432.Invoke((global::System.Object)null, (UnityEngine.Object) obj , (UnityEngine.Object) obj2 );
-			staticfunctionobj213432.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj, obj2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -641,9 +640,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			bool flag = (bool) obj;
-			var staticfunctionobj254934 = new StaticFunctionInvoker<UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj254934.Invoke((global::System.Object)null, (UnityEngine.Object) obj );
-			staticfunctionobj254934.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -655,9 +654,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			UnityEngine.Object obj2 = (UnityEngine.Object) null;
 			bool flag = (UnityEngine.Object) obj == (UnityEngine.Object) obj2;
-			var staticfunctionobj297245 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj297245.Invoke((global::System.Object)null, (UnityEngine.Object) obj , (UnityEngine.Object) obj2 );
-			staticfunctionobj297245.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj, obj2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -669,9 +668,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			UnityEngine.Object obj2 = (UnityEngine.Object) null;
 			bool flag = (UnityEngine.Object) obj != (UnityEngine.Object) obj2;
-			var staticfunctionobj764883 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj764883.Invoke((global::System.Object)null, (UnityEngine.Object) obj , (UnityEngine.Object) obj2 );
-			staticfunctionobj764883.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj, obj2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -682,9 +681,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			bool flag = (bool) obj;
-			var staticfunctionobj30047 = new StaticFunctionInvoker<UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj30047.Invoke((global::System.Object)null, (UnityEngine.Object) obj );
-			staticfunctionobj30047.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -696,9 +695,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			UnityEngine.Object obj2 = (UnityEngine.Object) null;
 			bool flag = (UnityEngine.Object) obj == (UnityEngine.Object) obj2;
-			var staticfunctionobj192360 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj192360.Invoke((global::System.Object)null, (UnityEngine.Object) obj , (UnityEngine.Object) obj2 );
-			staticfunctionobj192360.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj, obj2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -710,9 +709,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			UnityEngine.Object obj2 = (UnityEngine.Object) null;
 			bool flag = (UnityEngine.Object) obj != (UnityEngine.Object) obj2;
-			var staticfunctionobj953621 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj953621.Invoke((global::System.Object)null, (UnityEngine.Object) obj , (UnityEngine.Object) obj2 );
-			staticfunctionobj953621.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj, obj2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -723,9 +722,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			bool flag = (bool) obj;
-			var staticfunctionobj747930 = new StaticFunctionInvoker<UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj747930.Invoke((global::System.Object)null, (UnityEngine.Object) obj );
-			staticfunctionobj747930.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -737,9 +736,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			UnityEngine.Object obj2 = (UnityEngine.Object) null;
 			bool flag = (UnityEngine.Object) obj == (UnityEngine.Object) obj2;
-			var staticfunctionobj225175 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj225175.Invoke((global::System.Object)null, (UnityEngine.Object) obj , (UnityEngine.Object) obj2 );
-			staticfunctionobj225175.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj, obj2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -751,9 +750,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			UnityEngine.Object obj2 = (UnityEngine.Object) null;
 			bool flag = (UnityEngine.Object) obj != (UnityEngine.Object) obj2;
-			var staticfunctionobj229504 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj229504.Invoke((global::System.Object)null, (UnityEngine.Object) obj , (UnityEngine.Object) obj2 );
-			staticfunctionobj229504.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj, obj2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -764,9 +763,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			bool flag = (bool) obj;
-			var staticfunctionobj111476 = new StaticFunctionInvoker<UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj111476.Invoke((global::System.Object)null, (UnityEngine.Object) obj );
-			staticfunctionobj111476.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -778,9 +777,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			UnityEngine.Object obj2 = (UnityEngine.Object) null;
 			bool flag = (UnityEngine.Object) obj == (UnityEngine.Object) obj2;
-			var staticfunctionobj233118 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj233118.Invoke((global::System.Object)null, (UnityEngine.Object) obj , (UnityEngine.Object) obj2 );
-			staticfunctionobj233118.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj, obj2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -792,9 +791,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			UnityEngine.Object obj2 = (UnityEngine.Object) null;
 			bool flag = (UnityEngine.Object) obj != (UnityEngine.Object) obj2;
-			var staticfunctionobj757023 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj757023.Invoke((global::System.Object)null, (UnityEngine.Object) obj , (UnityEngine.Object) obj2 );
-			staticfunctionobj757023.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj, obj2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -805,9 +804,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			bool flag = (bool) obj;
-			var staticfunctionobj566086 = new StaticFunctionInvoker<UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj566086.Invoke((global::System.Object)null, (UnityEngine.Object) obj );
-			staticfunctionobj566086.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -821,9 +820,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj = (UnityEngine.Object) null;
 			UnityEngine.Object obj2 = (UnityEngine.Object) null;
 			bool flag = (UnityEngine.Object) obj == (UnityEngine.Object) obj2;
-			var staticfunctionobj557876 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((global::System.Reflection.MethodInfo) null);
-			staticfunctionobj557876.Invoke((global::System.Object)null, (UnityEngine.Object) obj , (UnityEngine.Object) obj2 );
-			staticfunctionobj557876.Invoke((global::System.Object)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+			invoker.Invoke(null, obj, obj2);
+			invoker.Invoke(null);
 		}
 	}
 }
