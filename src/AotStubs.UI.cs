@@ -37,13 +37,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // The type arguments follow the operator's declared signature (Object, Object) -> bool
             // rather than the UI type, because the operator is declared on Object. Writing Graphic
             // here would keep a generic instantiation that matches no real operator signature.
-            var u3_invoker4 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             // The target is null because the operator is static, and the two operands follow it.
             // This call form references the Invoke overload that takes two arguments.
-            u3_invoker4.Invoke(null, u0_s0, u0_s1);
+            invoker.Invoke(null, u0_s0, u0_s1);
             // A target-only call binds a different Invoke overload, so that path is compiled for
             // this instantiation as well.
-            u3_invoker4.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -60,10 +60,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // Two type arguments: the single Object parameter of the conversion and its bool
             // result.
-            var u1_invoker2 = new StaticFunctionInvoker<Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
             // Null target for the static conversion, then the one operand.
-            u1_invoker2.Invoke(null, u0_s0);
-            u1_invoker2.Invoke(null);
+            invoker.Invoke(null, u0_s0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -78,9 +78,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // !=.
             bool result0 = u0_s0 == u0_s1;
 
-            var u3_invoker4 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            u3_invoker4.Invoke(null, u0_s0, u0_s1);
-            u3_invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, u0_s0, u0_s1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -93,9 +93,9 @@ namespace Unity.VisualScripting.Generated.Aot
             GraphicRaycaster u0_s1 = default(GraphicRaycaster);
             bool result0 = u0_s0 != u0_s1;
 
-            var u3_invoker4 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            u3_invoker4.Invoke(null, u0_s0, u0_s1);
-            u3_invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, u0_s0, u0_s1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -107,9 +107,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Image u0_s0 = default(Image);
             bool result0 = (bool)u0_s0;
 
-            var u1_invoker2 = new StaticFunctionInvoker<Object, bool>(null);
-            u1_invoker2.Invoke(null, u0_s0);
-            u1_invoker2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, u0_s0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -122,9 +122,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Image u0_s1 = default(Image);
             bool result0 = u0_s0 == u0_s1;
 
-            var u3_invoker4 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            u3_invoker4.Invoke(null, u0_s0, u0_s1);
-            u3_invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, u0_s0, u0_s1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -137,9 +137,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Image u0_s1 = default(Image);
             bool result0 = u0_s0 != u0_s1;
 
-            var u3_invoker4 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            u3_invoker4.Invoke(null, u0_s0, u0_s1);
-            u3_invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, u0_s0, u0_s1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -151,9 +151,9 @@ namespace Unity.VisualScripting.Generated.Aot
             InputField u0_s0 = default(InputField);
             bool result0 = (bool)u0_s0;
 
-            var u1_invoker2 = new StaticFunctionInvoker<Object, bool>(null);
-            u1_invoker2.Invoke(null, u0_s0);
-            u1_invoker2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, u0_s0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -166,9 +166,9 @@ namespace Unity.VisualScripting.Generated.Aot
             InputField u0_s1 = default(InputField);
             bool result0 = u0_s0 == u0_s1;
 
-            var u3_invoker4 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            u3_invoker4.Invoke(null, u0_s0, u0_s1);
-            u3_invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, u0_s0, u0_s1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -181,9 +181,9 @@ namespace Unity.VisualScripting.Generated.Aot
             InputField u0_s1 = default(InputField);
             bool result0 = u0_s0 != u0_s1;
 
-            var u3_invoker4 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            u3_invoker4.Invoke(null, u0_s0, u0_s1);
-            u3_invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, u0_s0, u0_s1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -195,9 +195,9 @@ namespace Unity.VisualScripting.Generated.Aot
             AspectRatioFitter u0_s0 = default(AspectRatioFitter);
             bool result0 = (bool)u0_s0;
 
-            var u1_invoker2 = new StaticFunctionInvoker<Object, bool>(null);
-            u1_invoker2.Invoke(null, u0_s0);
-            u1_invoker2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, u0_s0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -210,9 +210,9 @@ namespace Unity.VisualScripting.Generated.Aot
             AspectRatioFitter u0_s1 = default(AspectRatioFitter);
             bool result0 = u0_s0 == u0_s1;
 
-            var u3_invoker4 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            u3_invoker4.Invoke(null, u0_s0, u0_s1);
-            u3_invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, u0_s0, u0_s1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -225,9 +225,9 @@ namespace Unity.VisualScripting.Generated.Aot
             AspectRatioFitter u0_s1 = default(AspectRatioFitter);
             bool result0 = u0_s0 != u0_s1;
 
-            var u3_invoker4 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            u3_invoker4.Invoke(null, u0_s0, u0_s1);
-            u3_invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, u0_s0, u0_s1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -239,9 +239,9 @@ namespace Unity.VisualScripting.Generated.Aot
             CanvasScaler u0_s0 = default(CanvasScaler);
             bool result0 = (bool)u0_s0;
 
-            var u1_invoker2 = new StaticFunctionInvoker<Object, bool>(null);
-            u1_invoker2.Invoke(null, u0_s0);
-            u1_invoker2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, u0_s0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -254,9 +254,9 @@ namespace Unity.VisualScripting.Generated.Aot
             CanvasScaler u0_s1 = default(CanvasScaler);
             bool result0 = u0_s0 == u0_s1;
 
-            var u3_invoker4 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            u3_invoker4.Invoke(null, u0_s0, u0_s1);
-            u3_invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, u0_s0, u0_s1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -269,9 +269,9 @@ namespace Unity.VisualScripting.Generated.Aot
             CanvasScaler u0_s1 = default(CanvasScaler);
             bool result0 = u0_s0 != u0_s1;
 
-            var u3_invoker4 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            u3_invoker4.Invoke(null, u0_s0, u0_s1);
-            u3_invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, u0_s0, u0_s1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -283,9 +283,9 @@ namespace Unity.VisualScripting.Generated.Aot
             ContentSizeFitter u0_s0 = default(ContentSizeFitter);
             bool result0 = (bool)u0_s0;
 
-            var u1_invoker2 = new StaticFunctionInvoker<Object, bool>(null);
-            u1_invoker2.Invoke(null, u0_s0);
-            u1_invoker2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, u0_s0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -298,9 +298,9 @@ namespace Unity.VisualScripting.Generated.Aot
             ContentSizeFitter u0_s1 = default(ContentSizeFitter);
             bool result0 = u0_s0 == u0_s1;
 
-            var u3_invoker4 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            u3_invoker4.Invoke(null, u0_s0, u0_s1);
-            u3_invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, u0_s0, u0_s1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -313,9 +313,9 @@ namespace Unity.VisualScripting.Generated.Aot
             ContentSizeFitter u0_s1 = default(ContentSizeFitter);
             bool result0 = u0_s0 != u0_s1;
 
-            var u3_invoker4 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            u3_invoker4.Invoke(null, u0_s0, u0_s1);
-            u3_invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, u0_s0, u0_s1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -327,9 +327,9 @@ namespace Unity.VisualScripting.Generated.Aot
             GridLayoutGroup u0_s0 = default(GridLayoutGroup);
             bool result0 = (bool)u0_s0;
 
-            var u1_invoker2 = new StaticFunctionInvoker<Object, bool>(null);
-            u1_invoker2.Invoke(null, u0_s0);
-            u1_invoker2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, u0_s0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -342,9 +342,9 @@ namespace Unity.VisualScripting.Generated.Aot
             GridLayoutGroup u0_s1 = default(GridLayoutGroup);
             bool result0 = u0_s0 == u0_s1;
 
-            var u3_invoker4 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            u3_invoker4.Invoke(null, u0_s0, u0_s1);
-            u3_invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, u0_s0, u0_s1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -357,9 +357,9 @@ namespace Unity.VisualScripting.Generated.Aot
             GridLayoutGroup u0_s1 = default(GridLayoutGroup);
             bool result0 = u0_s0 != u0_s1;
 
-            var u3_invoker4 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            u3_invoker4.Invoke(null, u0_s0, u0_s1);
-            u3_invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, u0_s0, u0_s1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -371,9 +371,9 @@ namespace Unity.VisualScripting.Generated.Aot
             HorizontalLayoutGroup u0_s0 = default(HorizontalLayoutGroup);
             bool result0 = (bool)u0_s0;
 
-            var u1_invoker2 = new StaticFunctionInvoker<Object, bool>(null);
-            u1_invoker2.Invoke(null, u0_s0);
-            u1_invoker2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, u0_s0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -386,9 +386,9 @@ namespace Unity.VisualScripting.Generated.Aot
             HorizontalLayoutGroup u0_s1 = default(HorizontalLayoutGroup);
             bool result0 = u0_s0 == u0_s1;
 
-            var u3_invoker4 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            u3_invoker4.Invoke(null, u0_s0, u0_s1);
-            u3_invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, u0_s0, u0_s1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -401,9 +401,9 @@ namespace Unity.VisualScripting.Generated.Aot
             HorizontalLayoutGroup u0_s1 = default(HorizontalLayoutGroup);
             bool result0 = u0_s0 != u0_s1;
 
-            var u3_invoker4 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            u3_invoker4.Invoke(null, u0_s0, u0_s1);
-            u3_invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, u0_s0, u0_s1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -417,9 +417,9 @@ namespace Unity.VisualScripting.Generated.Aot
             HorizontalOrVerticalLayoutGroup u0_s0 = default(HorizontalOrVerticalLayoutGroup);
             bool result0 = (bool)u0_s0;
 
-            var u1_invoker2 = new StaticFunctionInvoker<Object, bool>(null);
-            u1_invoker2.Invoke(null, u0_s0);
-            u1_invoker2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, u0_s0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -432,9 +432,9 @@ namespace Unity.VisualScripting.Generated.Aot
             HorizontalOrVerticalLayoutGroup u0_s1 = default(HorizontalOrVerticalLayoutGroup);
             bool result0 = u0_s0 == u0_s1;
 
-            var u3_invoker4 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            u3_invoker4.Invoke(null, u0_s0, u0_s1);
-            u3_invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, u0_s0, u0_s1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -447,9 +447,9 @@ namespace Unity.VisualScripting.Generated.Aot
             HorizontalOrVerticalLayoutGroup u0_s1 = default(HorizontalOrVerticalLayoutGroup);
             bool result0 = u0_s0 != u0_s1;
 
-            var u3_invoker4 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            u3_invoker4.Invoke(null, u0_s0, u0_s1);
-            u3_invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, u0_s0, u0_s1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -461,9 +461,9 @@ namespace Unity.VisualScripting.Generated.Aot
             LayoutElement u0_s0 = default(LayoutElement);
             bool result0 = (bool)u0_s0;
 
-            var u1_invoker2 = new StaticFunctionInvoker<Object, bool>(null);
-            u1_invoker2.Invoke(null, u0_s0);
-            u1_invoker2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, u0_s0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -476,9 +476,9 @@ namespace Unity.VisualScripting.Generated.Aot
             LayoutElement u0_s1 = default(LayoutElement);
             bool result0 = u0_s0 == u0_s1;
 
-            var u3_invoker4 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            u3_invoker4.Invoke(null, u0_s0, u0_s1);
-            u3_invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, u0_s0, u0_s1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -491,9 +491,9 @@ namespace Unity.VisualScripting.Generated.Aot
             LayoutElement u0_s1 = default(LayoutElement);
             bool result0 = u0_s0 != u0_s1;
 
-            var u3_invoker4 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            u3_invoker4.Invoke(null, u0_s0, u0_s1);
-            u3_invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, u0_s0, u0_s1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -505,9 +505,9 @@ namespace Unity.VisualScripting.Generated.Aot
             LayoutGroup u0_s0 = default(LayoutGroup);
             bool result0 = (bool)u0_s0;
 
-            var u1_invoker2 = new StaticFunctionInvoker<Object, bool>(null);
-            u1_invoker2.Invoke(null, u0_s0);
-            u1_invoker2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, u0_s0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -520,9 +520,9 @@ namespace Unity.VisualScripting.Generated.Aot
             LayoutGroup u0_s1 = default(LayoutGroup);
             bool result0 = u0_s0 == u0_s1;
 
-            var u3_invoker4 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            u3_invoker4.Invoke(null, u0_s0, u0_s1);
-            u3_invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, u0_s0, u0_s1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -535,9 +535,9 @@ namespace Unity.VisualScripting.Generated.Aot
             LayoutGroup u0_s1 = default(LayoutGroup);
             bool result0 = u0_s0 != u0_s1;
 
-            var u3_invoker4 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            u3_invoker4.Invoke(null, u0_s0, u0_s1);
-            u3_invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, u0_s0, u0_s1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -549,9 +549,9 @@ namespace Unity.VisualScripting.Generated.Aot
             VerticalLayoutGroup u0_s0 = default(VerticalLayoutGroup);
             bool result0 = (bool)u0_s0;
 
-            var u1_invoker2 = new StaticFunctionInvoker<Object, bool>(null);
-            u1_invoker2.Invoke(null, u0_s0);
-            u1_invoker2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, u0_s0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -564,9 +564,9 @@ namespace Unity.VisualScripting.Generated.Aot
             VerticalLayoutGroup u0_s1 = default(VerticalLayoutGroup);
             bool result0 = u0_s0 == u0_s1;
 
-            var u3_invoker4 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            u3_invoker4.Invoke(null, u0_s0, u0_s1);
-            u3_invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, u0_s0, u0_s1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -579,9 +579,9 @@ namespace Unity.VisualScripting.Generated.Aot
             VerticalLayoutGroup u0_s1 = default(VerticalLayoutGroup);
             bool result0 = u0_s0 != u0_s1;
 
-            var u3_invoker4 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            u3_invoker4.Invoke(null, u0_s0, u0_s1);
-            u3_invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, u0_s0, u0_s1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -593,9 +593,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Mask u0_s0 = default(Mask);
             bool result0 = (bool)u0_s0;
 
-            var u1_invoker2 = new StaticFunctionInvoker<Object, bool>(null);
-            u1_invoker2.Invoke(null, u0_s0);
-            u1_invoker2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, u0_s0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -608,9 +608,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Mask u0_s1 = default(Mask);
             bool result0 = u0_s0 == u0_s1;
 
-            var u3_invoker4 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            u3_invoker4.Invoke(null, u0_s0, u0_s1);
-            u3_invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, u0_s0, u0_s1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -623,9 +623,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Mask u0_s1 = default(Mask);
             bool result0 = u0_s0 != u0_s1;
 
-            var u3_invoker4 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            u3_invoker4.Invoke(null, u0_s0, u0_s1);
-            u3_invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, u0_s0, u0_s1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -637,9 +637,9 @@ namespace Unity.VisualScripting.Generated.Aot
             MaskableGraphic u0_s0 = default(MaskableGraphic);
             bool result0 = (bool)u0_s0;
 
-            var u1_invoker2 = new StaticFunctionInvoker<Object, bool>(null);
-            u1_invoker2.Invoke(null, u0_s0);
-            u1_invoker2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, u0_s0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -652,9 +652,9 @@ namespace Unity.VisualScripting.Generated.Aot
             MaskableGraphic u0_s1 = default(MaskableGraphic);
             bool result0 = u0_s0 == u0_s1;
 
-            var u3_invoker4 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            u3_invoker4.Invoke(null, u0_s0, u0_s1);
-            u3_invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, u0_s0, u0_s1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -667,9 +667,9 @@ namespace Unity.VisualScripting.Generated.Aot
             MaskableGraphic u0_s1 = default(MaskableGraphic);
             bool result0 = u0_s0 != u0_s1;
 
-            var u3_invoker4 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            u3_invoker4.Invoke(null, u0_s0, u0_s1);
-            u3_invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, u0_s0, u0_s1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -681,9 +681,9 @@ namespace Unity.VisualScripting.Generated.Aot
             RawImage u0_s0 = default(RawImage);
             bool result0 = (bool)u0_s0;
 
-            var u1_invoker2 = new StaticFunctionInvoker<Object, bool>(null);
-            u1_invoker2.Invoke(null, u0_s0);
-            u1_invoker2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, u0_s0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -696,9 +696,9 @@ namespace Unity.VisualScripting.Generated.Aot
             RawImage u0_s1 = default(RawImage);
             bool result0 = u0_s0 == u0_s1;
 
-            var u3_invoker4 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            u3_invoker4.Invoke(null, u0_s0, u0_s1);
-            u3_invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, u0_s0, u0_s1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -711,9 +711,9 @@ namespace Unity.VisualScripting.Generated.Aot
             RawImage u0_s1 = default(RawImage);
             bool result0 = u0_s0 != u0_s1;
 
-            var u3_invoker4 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            u3_invoker4.Invoke(null, u0_s0, u0_s1);
-            u3_invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, u0_s0, u0_s1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -725,9 +725,9 @@ namespace Unity.VisualScripting.Generated.Aot
             RectMask2D u0_s0 = default(RectMask2D);
             bool result0 = (bool)u0_s0;
 
-            var u1_invoker2 = new StaticFunctionInvoker<Object, bool>(null);
-            u1_invoker2.Invoke(null, u0_s0);
-            u1_invoker2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, u0_s0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -740,9 +740,9 @@ namespace Unity.VisualScripting.Generated.Aot
             RectMask2D u0_s1 = default(RectMask2D);
             bool result0 = u0_s0 == u0_s1;
 
-            var u3_invoker4 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            u3_invoker4.Invoke(null, u0_s0, u0_s1);
-            u3_invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, u0_s0, u0_s1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -755,9 +755,9 @@ namespace Unity.VisualScripting.Generated.Aot
             RectMask2D u0_s1 = default(RectMask2D);
             bool result0 = u0_s0 != u0_s1;
 
-            var u3_invoker4 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            u3_invoker4.Invoke(null, u0_s0, u0_s1);
-            u3_invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, u0_s0, u0_s1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -769,9 +769,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Scrollbar u0_s0 = default(Scrollbar);
             bool result0 = (bool)u0_s0;
 
-            var u1_invoker2 = new StaticFunctionInvoker<Object, bool>(null);
-            u1_invoker2.Invoke(null, u0_s0);
-            u1_invoker2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, u0_s0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -784,9 +784,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Scrollbar u0_s1 = default(Scrollbar);
             bool result0 = u0_s0 == u0_s1;
 
-            var u3_invoker4 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            u3_invoker4.Invoke(null, u0_s0, u0_s1);
-            u3_invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, u0_s0, u0_s1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -799,9 +799,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Scrollbar u0_s1 = default(Scrollbar);
             bool result0 = u0_s0 != u0_s1;
 
-            var u3_invoker4 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            u3_invoker4.Invoke(null, u0_s0, u0_s1);
-            u3_invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, u0_s0, u0_s1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -813,9 +813,9 @@ namespace Unity.VisualScripting.Generated.Aot
             ScrollRect u0_s0 = default(ScrollRect);
             bool result0 = (bool)u0_s0;
 
-            var u1_invoker2 = new StaticFunctionInvoker<Object, bool>(null);
-            u1_invoker2.Invoke(null, u0_s0);
-            u1_invoker2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, u0_s0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -828,9 +828,9 @@ namespace Unity.VisualScripting.Generated.Aot
             ScrollRect u0_s1 = default(ScrollRect);
             bool result0 = u0_s0 == u0_s1;
 
-            var u3_invoker4 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            u3_invoker4.Invoke(null, u0_s0, u0_s1);
-            u3_invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, u0_s0, u0_s1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -843,9 +843,9 @@ namespace Unity.VisualScripting.Generated.Aot
             ScrollRect u0_s1 = default(ScrollRect);
             bool result0 = u0_s0 != u0_s1;
 
-            var u3_invoker4 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            u3_invoker4.Invoke(null, u0_s0, u0_s1);
-            u3_invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, u0_s0, u0_s1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -857,9 +857,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Selectable u0_s0 = default(Selectable);
             bool result0 = (bool)u0_s0;
 
-            var u1_invoker2 = new StaticFunctionInvoker<Object, bool>(null);
-            u1_invoker2.Invoke(null, u0_s0);
-            u1_invoker2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, u0_s0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -872,9 +872,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Selectable u0_s1 = default(Selectable);
             bool result0 = u0_s0 == u0_s1;
 
-            var u3_invoker4 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            u3_invoker4.Invoke(null, u0_s0, u0_s1);
-            u3_invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, u0_s0, u0_s1);
+            invoker.Invoke(null);
         }
     }
 }
