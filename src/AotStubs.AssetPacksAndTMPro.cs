@@ -1,11 +1,8 @@
 using System;
 using System.Reflection;
-using System.Reflection.Emit;
-using System.Linq.Expressions;
 using UnityEngine;
 using UnityEngine.Scripting;
 using Unity.VisualScripting;
-using Unity.VisualScripting.FullSerializer;
 
 namespace Unity.VisualScripting.Generated.Aot
 {

@@ -1,16 +1,9 @@
-using System.Diagnostics;
 using System;
-using Unity;
 using Unity.VisualScripting;
 using UnityEngine;
-using UnityEngine.Events;
-using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using UnityEngine.Scripting;
 using Object = UnityEngine.Object;
-using Debug = UnityEngine.Debug;
-using Color = UnityEngine.Color;
-using Component = UnityEngine.Component;
 
 namespace Unity.VisualScripting.Generated.Aot
 {

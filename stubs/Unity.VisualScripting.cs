@@ -1,5 +1,5 @@
 // Stand-in for Unity's Visual Scripting runtime, which no registry serves. It holds only what
-// src/ uses: the two StaticFunctionInvoker shapes and the FullSerializer namespace it imports.
+// src/ uses: the two StaticFunctionInvoker shapes.
 using System.Reflection;
 
 namespace Unity.VisualScripting
@@ -34,10 +34,4 @@ namespace Unity.VisualScripting
 
         public object Invoke(object target, object arg0, object arg1) => method?.Invoke(target, new[] { arg0, arg1 });
     }
-}
-
-// Kept in the assembly by one internal type, as UnityEngine.cs does for the namespaces it imports.
-namespace Unity.VisualScripting.FullSerializer
-{
-    internal static class NamespaceMarker { }
 }

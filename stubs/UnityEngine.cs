@@ -1,6 +1,6 @@
 // Stand-in for Unity's engine API, which no registry serves. It holds only what src/ uses:
-// UnityEngine.Object and its three operators, PreserveAttribute, the types that AotStubs.UI.cs
-// names through its using aliases and typed locals, and the namespaces that the pieces import.
+// UnityEngine.Object and its three operators, PreserveAttribute, and the UnityEngine.UI types that
+// AotStubs.UI.cs names in its typed locals.
 namespace UnityEngine
 {
     public class Object
@@ -12,12 +12,6 @@ namespace UnityEngine
 
         public static bool operator !=(Object x, Object y) => !(x == y);
     }
-
-    public class Component : Object { }
-
-    public class Debug { }
-
-    public class Color { }
 }
 
 namespace UnityEngine.Scripting
@@ -25,38 +19,26 @@ namespace UnityEngine.Scripting
     public class PreserveAttribute : System.Attribute { }
 }
 
-// A namespace with no type is not written to the assembly, so the piece that imports it could not
-// find it. One internal type keeps each of these two; nothing uses it.
-namespace UnityEngine.Events
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace UnityEngine.EventSystems
-{
-    internal static class NamespaceMarker { }
-}
-
 namespace UnityEngine.UI
 {
-    public class Graphic : Component { }
-    public class GraphicRaycaster : Component { }
-    public class Image : Component { }
-    public class InputField : Component { }
-    public class AspectRatioFitter : Component { }
-    public class CanvasScaler : Component { }
-    public class ContentSizeFitter : Component { }
-    public class GridLayoutGroup : Component { }
-    public class HorizontalLayoutGroup : Component { }
-    public class HorizontalOrVerticalLayoutGroup : Component { }
-    public class LayoutElement : Component { }
-    public class LayoutGroup : Component { }
-    public class VerticalLayoutGroup : Component { }
-    public class Mask : Component { }
-    public class MaskableGraphic : Component { }
-    public class RawImage : Component { }
-    public class RectMask2D : Component { }
-    public class Scrollbar : Component { }
-    public class ScrollRect : Component { }
-    public class Selectable : Component { }
+    public class Graphic : Object { }
+    public class GraphicRaycaster : Object { }
+    public class Image : Object { }
+    public class InputField : Object { }
+    public class AspectRatioFitter : Object { }
+    public class CanvasScaler : Object { }
+    public class ContentSizeFitter : Object { }
+    public class GridLayoutGroup : Object { }
+    public class HorizontalLayoutGroup : Object { }
+    public class HorizontalOrVerticalLayoutGroup : Object { }
+    public class LayoutElement : Object { }
+    public class LayoutGroup : Object { }
+    public class VerticalLayoutGroup : Object { }
+    public class Mask : Object { }
+    public class MaskableGraphic : Object { }
+    public class RawImage : Object { }
+    public class RectMask2D : Object { }
+    public class Scrollbar : Object { }
+    public class ScrollRect : Object { }
+    public class Selectable : Object { }
 }
